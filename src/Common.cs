@@ -61,6 +61,7 @@ namespace SeirenV2CustomerFWU
     {
         public const string dummypath = "C:\\MyDir\\";
         public static UpdateInfo updateInfo = null;
+        public static DeviceInterface deviceInterface = null;
 
         /// <summary>
         /// Shared between forms; each form sets it before closing so the application context can

@@ -29,6 +29,7 @@ namespace SeirenV2CustomerFWU
             Common.updateInfo = new UpdateInfo();
 
             DeviceInterface deviceInterface = new DeviceInterface();
+            Common.deviceInterface = deviceInterface;
 
             if (CheckFirstInstance() == false)
             {
