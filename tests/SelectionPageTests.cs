@@ -9,7 +9,6 @@ namespace SeirenV2CustomerFWU.Tests
         [Fact]
         public void ProductDataIsLookedUpByIndexFromTheShippedFile()
         {
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             UpdateInfo info = new UpdateInfo();
 
             Assert.Equal("Ixtelin Seiren V2 X", info.GetDeviceName(1));
