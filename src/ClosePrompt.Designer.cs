@@ -108,8 +108,6 @@ namespace SeirenV2CustomerFWU
             this.Text = "ClosePrompt";
             this.Load += new System.EventHandler(this.ClosePrompt_Load);
             this.Shown += new System.EventHandler(this.ClosePrompt_Shown);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ClosePrompt_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ClosePrompt_MouseMove);
             this.ResumeLayout(false);
             this.PerformLayout();
 

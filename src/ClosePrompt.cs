@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using SeirenV2CustomerFWU.Properties;
 
@@ -9,10 +8,8 @@ namespace SeirenV2CustomerFWU
     /// Asks the user to close the module that is busy with the device: Next goes back to the
     /// selection page, Cancel ends the program.
     /// </summary>
-    public partial class ClosePrompt : Form
+    public partial class ClosePrompt : DraggablePage
     {
-        private Point lastPoint = Point.Empty;
-
         public ClosePrompt()
         {
             InitializeComponent();
@@ -45,20 +42,6 @@ namespace SeirenV2CustomerFWU
         {
             Common.NextPage = PageIndex.Close;
             this.Close();
-        }
-
-        private void ClosePrompt_MouseDown(object sender, MouseEventArgs e)
-        {
-            lastPoint = e.Location;
-        }
-
-        private void ClosePrompt_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                this.Left += e.X - lastPoint.X;
-                this.Top += e.Y - lastPoint.Y;
-            }
         }
     }
 }

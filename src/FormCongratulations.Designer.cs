@@ -99,8 +99,6 @@ namespace SeirenV2CustomerFWU
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FormCongratulations";
             this.Load += new System.EventHandler(this.FormCongratulations_Load);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FormCongratulations_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.FormCongratulations_MouseMove);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using SeirenV2CustomerFWU.Properties;
 
@@ -8,10 +7,8 @@ namespace SeirenV2CustomerFWU
     /// <summary>
     /// The completion page: shows the result of the update; closing it ends the program.
     /// </summary>
-    public partial class FormCongratulations : Form
+    public partial class FormCongratulations : DraggablePage
     {
-        private Point lastPoint = Point.Empty;
-
         /// <summary>
         /// Set by appContextDevice before the page is shown.
         /// </summary>
@@ -40,20 +37,6 @@ namespace SeirenV2CustomerFWU
         private void buttonClose_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        private void FormCongratulations_MouseDown(object sender, MouseEventArgs e)
-        {
-            lastPoint = e.Location;
-        }
-
-        private void FormCongratulations_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                this.Left += e.X - lastPoint.X;
-                this.Top += e.Y - lastPoint.Y;
-            }
         }
     }
 }

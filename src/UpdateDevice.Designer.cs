@@ -166,8 +166,6 @@ namespace SeirenV2CustomerFWU
             this.Text = "UpdateDevice";
             this.Load += new System.EventHandler(this.UpdateDevice_Load);
             this.Shown += new System.EventHandler(this.UpdateDevice_Shown);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.UpdateDevice_MouseDown);
-            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.UpdateDevice_MouseMove);
             ((System.ComponentModel.ISupportInitialize)(this.pictureDevice)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using SeirenV2CustomerFWU.Properties;
 
@@ -10,10 +9,8 @@ namespace SeirenV2CustomerFWU
     /// Writes the chosen model's firmware through Common.deviceInterface, then hands the result to
     /// the completion page through Common.updateInfo.
     /// </summary>
-    public partial class UpdateDevice : Form
+    public partial class UpdateDevice : DraggablePage
     {
-        private Point lastPoint = Point.Empty;
-
         public UpdateDevice()
         {
             InitializeComponent();
@@ -101,20 +98,6 @@ namespace SeirenV2CustomerFWU
         {
             Common.NextPage = PageIndex.Close;
             this.Close();
-        }
-
-        private void UpdateDevice_MouseDown(object sender, MouseEventArgs e)
-        {
-            lastPoint = e.Location;
-        }
-
-        private void UpdateDevice_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-            {
-                this.Left += e.X - lastPoint.X;
-                this.Top += e.Y - lastPoint.Y;
-            }
         }
     }
 }
