@@ -25,11 +25,19 @@ namespace SeirenV2CustomerFWU
         }
 
         /// <summary>
+        /// The file that stands for the device with this VID and PID.
+        /// </summary>
+        public static string PathOf(string vid, string pid)
+        {
+            return Path.Combine(Folder, vid + "_" + pid + ".txt");
+        }
+
+        /// <summary>
         /// Returns null when no device with this VID and PID is plugged in.
         /// </summary>
         public static UsbMicrophone Open(string vid, string pid)
         {
-            string path = Path.Combine(Folder, vid + "_" + pid + ".txt");
+            string path = PathOf(vid, pid);
             return File.Exists(path) ? new UsbMicrophone(path) : null;
         }
 

@@ -42,7 +42,7 @@ namespace SeirenV2CustomerFWU.Tests
 
         protected static string Plug(int devidx, string version)
         {
-            string path = Path.Combine(UsbMicrophone.Folder, Common.updateInfo.GetVID(devidx) + "_" + Common.updateInfo.GetPID(devidx) + ".txt");
+            string path = UsbMicrophone.PathOf(Common.updateInfo.GetVID(devidx), Common.updateInfo.GetPID(devidx));
             File.WriteAllText(path, version);
             return path;
         }
