@@ -120,7 +120,7 @@ namespace SeirenV2CustomerFWU
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.FromArgb(40, 40, 40);
-            this.panel1.BackgroundImage = global::SeirenV2CustomerFWU.Properties.Resources.V2x_select;
+            this.panel1.BackgroundImage = global::SeirenV2CustomerFWU.Properties.Resources.V2x_normal;
             this.panel1.Controls.Add(this.label_V2X);
             this.panel1.Location = new System.Drawing.Point(40, 136);
             this.panel1.Name = "panel1";

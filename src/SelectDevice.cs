@@ -55,7 +55,7 @@ namespace SeirenV2CustomerFWU
         /// </summary>
         private void panel1_Click(object sender, EventArgs e)
         {
-            panel1.BackgroundImage = Resources.V2x_normal ;
+            panel1.BackgroundImage = Resources.V2x_select ;
             label_V2X.ForeColor = Common.greendarktheme;
 
             panel2.BackgroundImage = Resources.V2_pro_normal;
@@ -74,7 +74,7 @@ namespace SeirenV2CustomerFWU
 
         private void panel2_Click(object sender, EventArgs e)
         {
-            panel1.BackgroundImage = Resources.V2x_select;
+            panel1.BackgroundImage = Resources.V2x_normal;
             label_V2X.ForeColor = Color.White;
 
             panel2.BackgroundImage = Resources.V2_pro_selected;
