@@ -28,7 +28,7 @@ namespace SeirenV2CustomerFWU
         {
             // For SelectDevice or any unhandled value no form is opened and ExitThread is not
             // called, leaving the message loop running with no window.
-            switch ((PageIndex)Common.NextPage)
+            switch (Common.NextPage)
             {
                 case PageIndex.Close:
                     {
@@ -57,7 +57,7 @@ namespace SeirenV2CustomerFWU
 
         private void updevice_FormClosed(object sender, EventArgs e)
         {
-            switch ((PageIndex)Common.NextPage)
+            switch (Common.NextPage)
             {
                 case PageIndex.Close:
                     {
@@ -84,7 +84,7 @@ namespace SeirenV2CustomerFWU
 
         private void ClosePrompt_FormClosed(object sender, EventArgs e)
         {
-            switch ((PageIndex)Common.NextPage)
+            switch (Common.NextPage)
             {
                 case PageIndex.Close:
                     {
