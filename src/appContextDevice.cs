@@ -44,9 +44,9 @@ namespace SeirenV2CustomerFWU
                     break;
                 case PageIndex.FormPromptCloseSynapse:
                     {
-                        ClosePrompt ClosePrompt = new ClosePrompt();
-                        ClosePrompt.FormClosed += new FormClosedEventHandler(ClosePrompt_FormClosed);
-                        ClosePrompt.Show();
+                        ClosePrompt closeprompt = new ClosePrompt();
+                        closeprompt.FormClosed += new FormClosedEventHandler(ClosePrompt_FormClosed);
+                        closeprompt.Show();
                     }
                     break;
                 case PageIndex.SelectDevice:
