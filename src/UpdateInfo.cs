@@ -132,20 +132,17 @@ namespace SeirenV2CustomerFWU
         /// </summary>
         public string GetPID(int devidx)
         {
-            string devname = rs.GetObject("PID" + devidx.ToString()).ToString();
-            return devname;
+            return rs.GetObject("PID" + devidx.ToString()).ToString();
         }
 
         public string GetVID(int devidx)
         {
-            string devname = rs.GetObject("VID" + devidx.ToString()).ToString();
-            return devname;
+            return rs.GetObject("VID" + devidx.ToString()).ToString();
         }
 
         public string GetDeviceName(int devidx)
         {
-            string devname = rs.GetObject("ProductName" + devidx.ToString()).ToString();
-            return devname;
+            return rs.GetObject("ProductName" + devidx.ToString()).ToString();
         }
 
         /// <summary>
@@ -163,8 +160,7 @@ namespace SeirenV2CustomerFWU
 
         public string GetTargetFWVer(int devidx)
         {
-            string fwver = rs.GetObject("NewFWVer" + devidx.ToString()).ToString();
-            return fwver;
+            return rs.GetObject("NewFWVer" + devidx.ToString()).ToString();
         }
 
         /// <summary>
