@@ -28,8 +28,7 @@ namespace SeirenV2CustomerFWU
             // caption both read its ProductName.
             Common.updateInfo = new UpdateInfo();
 
-            DeviceInterface deviceInterface = new DeviceInterface();
-            Common.deviceInterface = deviceInterface;
+            Common.deviceInterface = new DeviceInterface();
 
             if (CheckFirstInstance() == false)
             {
